@@ -19,6 +19,12 @@ public partial class LangUnit : DependencyObject
             set { SetValue(StringWindow_MyMemoriesAndFilesProperty, value); }
         }
 
+        /// <summary>
+        /// DependencyProperty of StringWindow_MyMemoriesAndFiles
+        /// </summary>
+        public static readonly DependencyProperty StringWindow_MyMemoriesAndFilesProperty =
+            DependencyProperty.Register(nameof(StringWindow_MyMemoriesAndFiles), typeof(string), typeof(LangUnit));
+
         #endregion
 
         #region SelectFilePath
@@ -31,6 +37,12 @@ public partial class LangUnit : DependencyObject
             get { return (string)GetValue(StringWindow_SelectFilePathProperty); }
             set { SetValue(StringWindow_SelectFilePathProperty, value); }
         }
+
+        /// <summary>
+        /// DependencyProperty of StringWindow_SelectFilePath
+        /// </summary>
+        public static readonly DependencyProperty StringWindow_SelectFilePathProperty =
+            DependencyProperty.Register(nameof(StringWindow_SelectFilePath), typeof(string), typeof(LangUnit));
 
         #endregion
 
@@ -45,6 +57,12 @@ public partial class LangUnit : DependencyObject
             set { SetValue(StringWindow_SelectPdfProperty, value); }
         }
 
+        /// <summary>
+        /// DependencyProperty of StringWindow_SelectPdf
+        /// </summary>
+        public static readonly DependencyProperty StringWindow_SelectPdfProperty =
+            DependencyProperty.Register(nameof(StringWindow_SelectPdf), typeof(string), typeof(LangUnit));
+
         #endregion
 
         #region SetLang
@@ -58,6 +76,12 @@ public partial class LangUnit : DependencyObject
             set { SetValue(StringWindow_SetLangProperty, value); }
         }
 
+        /// <summary>
+        /// DependencyProperty of StringWindow_SetLang
+        /// </summary>
+        public static readonly DependencyProperty StringWindow_SetLangProperty =
+            DependencyProperty.Register(nameof(StringWindow_SetLang), typeof(string), typeof(LangUnit));
+
         #endregion
 
         #region Settings
@@ -69,6 +93,36 @@ public partial class LangUnit : DependencyObject
         {
             get { return (string)GetValue(StringWindow_SettingsProperty); }
             set { SetValue(StringWindow_SettingsProperty, value); }
+        }
+
+        /// <summary>
+        /// DependencyProperty of StringWindow_Settings
+        /// </summary>
+        public static readonly DependencyProperty StringWindow_SettingsProperty =
+            DependencyProperty.Register(nameof(StringWindow_Settings), typeof(string), typeof(LangUnit));
+
+        #endregion
+
+        #region Source
+
+        private Uri source;
+
+        /// <summary>
+        /// Get the Uri of the language file, and Set it to load its strings
+        /// </summary>
+        public Uri Source
+        {
+            get { return source; }
+            set
+            {
+                source = value;
+                StreamResourceInfo info = Application.GetResourceStream(value);
+                ResourceDictionary strings = (ResourceDictionary)XamlReader.Load(info.Stream);
+                foreach (DependencyProperty property in new[] { StringWindow_MyMemoriesAndFilesProperty,
+                    StringWindow_SelectFilePathProperty, StringWindow_SelectPdfProperty,
+                    StringWindow_SetLangProperty, StringWindow_SettingsProperty })
+                    SetValue(property, strings[property.Name]);
+            }
         }
 
         #endregion
