@@ -117,7 +117,9 @@ public partial class LangUnit : DependencyObject
             {
                 source = value;
                 StreamResourceInfo info = Application.GetResourceStream(value);
-                ResourceDictionary strings = (ResourceDictionary)XamlReader.Load(info.Stream);
+                ResourceDictionary strings;
+                using (info.Stream)
+                    strings = (ResourceDictionary)XamlReader.Load(info.Stream);
                 foreach (DependencyProperty property in new[] { StringWindow_MyMemoriesAndFilesProperty,
                     StringWindow_SelectFilePathProperty, StringWindow_SelectPdfProperty,
                     StringWindow_SetLangProperty, StringWindow_SettingsProperty })
