@@ -6,7 +6,7 @@ using System.Windows.Markup;
 public partial class LangUnit : DependencyObject
 {
 
-        #region Properies
+        #region Properties
 
         #region MyMemoriesAndFiles
 
